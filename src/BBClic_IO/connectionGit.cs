@@ -1,0 +1,9 @@
+namespace BBClic_IO
+{
+    public class connectionGit
+    {
+        public connectionGit()
+        {
+        }
+    }
+}
