@@ -818,12 +818,13 @@ namespace BBClic_RE2020
 
         private void checkBoxHorloge_CheckedChanged(object sender, EventArgs e)
         {
-            // Clock ticked while mode 0 is selected moves to mode 1; every other case sets mode 0.
+            // Clock ticked while mode 0 is selected moves to mode 1; mode 1 with the clock ticked
+            // stays; every other case sets mode 0.
             // A change of index fires comboBoxModeGestion_SelectedIndexChanged, which sets both
             // checkboxes again.
             if (comboBoxModeGestion.SelectedIndex == 0 && checkBoxHorloge.Checked)
             { comboBoxModeGestion.SelectedIndex = 1; }
-            else { comboBoxModeGestion.SelectedIndex = 0; }
+            else if (comboBoxModeGestion.SelectedIndex != 1 || !checkBoxHorloge.Checked) { comboBoxModeGestion.SelectedIndex = 0; }
            
 
             calculModeMenuiseries(comboBoxChoixProtectionSolaire, comboBoxModeGestion, checkBoxMotorisation, checkBoxHorloge);

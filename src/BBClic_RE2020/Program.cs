@@ -1,5 +1,5 @@
 /*
- * Sets system-aware DPI, visual styles and compatible text rendering before any window is created,
+ * Sets visual styles and compatible text rendering before any window is created,
  * then runs FormBBClic as the main window.
  */
 using System;
@@ -15,7 +15,6 @@ namespace BBClic_RE2020
         [STAThread]
         static void Main()
         {
-            Application.SetHighDpiMode(HighDpiMode.SystemAware);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(true);
             Application.Run(new FormBBClic());
