@@ -1584,6 +1584,7 @@ namespace BBClic_RE2020
             this.groupeParoiAvance.Size = new System.Drawing.Size(620, 170);
             this.groupeParoiAvance.TabIndex = 3;
             this.groupeParoiAvance.TabStop = false;
+            this.groupeParoiAvance.Visible = false;
             this.groupeParoiAvance.Text = "Paroi - saisie avancée";
             // 
             // label5
@@ -1774,6 +1775,7 @@ namespace BBClic_RE2020
             this.groupeSoubassementAvance.Size = new System.Drawing.Size(620, 170);
             this.groupeSoubassementAvance.TabIndex = 3;
             this.groupeSoubassementAvance.TabStop = false;
+            this.groupeSoubassementAvance.Visible = false;
             this.groupeSoubassementAvance.Text = "Soubassement - saisie avancée";
             // 
             // label41
@@ -2024,6 +2026,7 @@ namespace BBClic_RE2020
             this.groupePlancherBasAvance.Size = new System.Drawing.Size(620, 200);
             this.groupePlancherBasAvance.TabIndex = 3;
             this.groupePlancherBasAvance.TabStop = false;
+            this.groupePlancherBasAvance.Visible = false;
             this.groupePlancherBasAvance.Text = "Plancher bas - saisie avancée";
             // 
             // label9
@@ -2218,6 +2221,7 @@ namespace BBClic_RE2020
             this.groupToitureAvance.Size = new System.Drawing.Size(620, 130);
             this.groupToitureAvance.TabIndex = 3;
             this.groupToitureAvance.TabStop = false;
+            this.groupToitureAvance.Visible = false;
             this.groupToitureAvance.Text = "Toiture - saisie avancée";
             // 
             // label51
@@ -2419,6 +2423,7 @@ namespace BBClic_RE2020
             this.groupePlancherInterAvance.Size = new System.Drawing.Size(620, 130);
             this.groupePlancherInterAvance.TabIndex = 3;
             this.groupePlancherInterAvance.TabStop = false;
+            this.groupePlancherInterAvance.Visible = false;
             this.groupePlancherInterAvance.Text = "Plancher intermédiaire - saisie avancée";
             // 
             // label47

@@ -8,7 +8,7 @@
  * (Psil, Ll) et baies (Usp_Vert, Sw1_sp_c, Tli_sp, Surface, Choix_PM_GPM).
  *   H      = somme(Uk.S) + somme(Psil.L) + somme(Usp_Vert.S) + 0,34.SHAB.(0,25 + 0,1.Q4Pa_Surf)  [W/K]
  *   Sol    = somme(Sw1_sp_c.S.fp), fp = 0,3 protection automatique (1, 4), 0,6 manuelle (2, 3, 5, 6), 1 sans
- *   B_ch   = max(0 ; 0,024.H.DJU(z,a) - 0,5.Sol.Eh(z) - 30.SHAB) / SHAB          [kWh/m²]
+ *   B_ch   = max(0 ; 0,024.H.DJU(z,a) - 0,5.Sol.Eh(z) - 25.SHAB) / SHAB          [kWh/m²]
  *   B_fr   = 0,1.Sol.Ee(z) / SHAB ; B_ecl = max(0,5 ; 3 - 10.somme(Tli_sp.S)/SHAB)
  *   Bbio   = 2.B_ch + 2.B_fr + 5.B_ecl ; Bbio_max = 63.(1 + Mb(z) + 0,05.a)
  *   DH     = 25.Ee(z).Sol/SHAB.(1 + 0,2.(3 - Classe_Iq)) ; DH_max = 1250
@@ -92,7 +92,7 @@ namespace RE2020
                 sol += lire(baie, "Sw1_sp_c") * s * fp;
                 lumiere += lire(baie, "Tli_sp") * s;
             }
-            double bch = Math.Max(0, 0.024 * h * (DJU[z] + 300 * a) - 0.5 * sol * Eh[z] - 30 * shab) / shab;
+            double bch = Math.Max(0, 0.024 * h * (DJU[z] + 300 * a) - 0.5 * sol * Eh[z] - 25 * shab) / shab;
             double bfr = 0.1 * sol * Ee[z] / shab;
             double becl = Math.Max(0.5, 3 - 10 * lumiere / shab);
             double dh = 25 * Ee[z] * sol / shab * (1 + 0.2 * (3 - lire(groupe, "Classe_Iq", 3)));

@@ -56,6 +56,9 @@ namespace BBClic.Tests
             Directory.SetCurrentDirectory(Dossier);
             FormBBClic fenetre = new FormBBClic();
             fenetre.FormBBClic_Load(fenetre, EventArgs.Empty);
+            // l'expiration a demandé la fin de la boucle de messages : cette demande est consommée ici,
+            // pour que les boîtes de message suivantes restent modales
+            Application.Run(new ApplicationContext());
             return fenetre;
         }
 
@@ -78,6 +81,24 @@ namespace BBClic.Tests
         public static void Cliquer(this Control controle, EventArgs e = null)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { e ?? EventArgs.Empty });
+        }
+
+        /// <summary>Une maison complète : localisation, maison et système, parois, planchers, toiture, menuiseries.</summary>
+        public static void RemplirProjet(this FormBBClic fenetre)
+        {
+            fenetre.Choisir("listeZoneClimatique", 1);
+            fenetre.Choisir("listeAltitude", 0);
+            fenetre.Choisir("listeZoneDeBruit", 0);
+            fenetre.Controle<RadioButton>("radioButton_choixMI0").Checked = true;
+            fenetre.Choisir("listeboxSysteme", 0);
+            foreach (var (liste, index) in new[] { ("listeStructure", 0), ("listeTypeIsolant", 0), ("listeEpaisseurIsolant", 2), ("listeCouleurFacade", 1),
+                ("listeSoubassementStructure", 0), ("listePbTypePlancher", 1), ("listePbComplementSur", 1), ("listePbRevetementSol", 0),
+                ("listePbJonctionFacade", 1), ("listePhTypeIsolant", 0), ("listePhRIsolant", 2), ("listeMenuiseriesPerformance", 1),
+                ("comboBoxChoixProtectionSolaire", 2), ("comboBoxModeGestion", 1), ("listeParametresPermeabilitéAir", 0),
+                ("listeParametresTypeCloisonsInterieures", 1) })
+            {
+                fenetre.Choisir(liste, index);
+            }
         }
 
         public static string Valeur(this FormBBClic fenetre, string parametre)
