@@ -510,8 +510,8 @@ namespace BBClic_RE2020
 			double valeurRw;
 			try
 			{
-				valeurUPlancher = Convert.ToDouble(fonctionsBBClic.parametreValeur(tableauValeurs, "valeurUplancherBas"), CultureInfo.InvariantCulture);
-				valeurRw = Convert.ToDouble(fonctionsBBClic.parametreValeur(tableauValeurs, "valeurRw"), CultureInfo.InvariantCulture);
+				valeurUPlancher = double.Parse(fonctionsBBClic.parametreValeur(tableauValeurs, "valeurUplancherBas"), CultureInfo.InvariantCulture);
+				valeurRw = double.Parse(fonctionsBBClic.parametreValeur(tableauValeurs, "valeurRw"), CultureInfo.InvariantCulture);
 			}
 			catch
 			{
