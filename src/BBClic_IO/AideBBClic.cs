@@ -25,9 +25,12 @@ namespace BBClic_IO
             {
                 FileInfo fi = new FileInfo(rows[0]["adresse"].ToString());
                 string fichier = "file://"+fi.FullName;
+                // sous Linux, la page est remise à l'ouvreur du bureau (xdg-open)
+                bool linux = Environment.OSVersion.Platform == PlatformID.Unix;
                 Process.Start(new ProcessStartInfo
                 {
-                    FileName = fichier,
+                    FileName = linux ? "xdg-open" : fichier,
+                    Arguments = linux ? fichier : "",
                     UseShellExecute = true
                 });
             }            
