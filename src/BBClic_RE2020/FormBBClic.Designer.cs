@@ -749,7 +749,6 @@ namespace BBClic_RE2020
 
             }
         }
-    
 
         #region Windows Form Designer generated code
 
