@@ -1043,7 +1043,6 @@ namespace BBClic_RE2020
             this.tabPageA.Size = new System.Drawing.Size(992, 582);
             this.tabPageA.TabIndex = 0;
             this.tabPageA.Text = "Localisation";
-            this.tabPageA.Text = "Localisation";
             this.tabPageA.UseVisualStyleBackColor = true;
             // 
             // tabPageC
@@ -1063,7 +1062,6 @@ namespace BBClic_RE2020
             this.tabPageC.Size = new System.Drawing.Size(992, 582);
             this.tabPageC.TabIndex = 1;
             this.tabPageC.Text = "Maison et système";
-            this.tabPageC.Text = "Maison et système";
             this.tabPageC.UseVisualStyleBackColor = true;
             // 
             // tabPageD
@@ -1077,7 +1075,6 @@ namespace BBClic_RE2020
             this.tabPageD.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageD.Size = new System.Drawing.Size(992, 582);
             this.tabPageD.TabIndex = 2;
-            this.tabPageD.Text = "Parois";
             this.tabPageD.Text = "Parois";
             this.tabPageD.UseVisualStyleBackColor = true;
             // 
@@ -1093,7 +1090,6 @@ namespace BBClic_RE2020
             this.tabPage1.Size = new System.Drawing.Size(992, 582);
             this.tabPage1.TabIndex = 3;
             this.tabPage1.Text = "Soubassement et refend";
-            this.tabPage1.Text = "Soubassement et refend";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // tabPage3
@@ -1107,7 +1103,6 @@ namespace BBClic_RE2020
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage3.Size = new System.Drawing.Size(992, 582);
             this.tabPage3.TabIndex = 4;
-            this.tabPage3.Text = "Plancher bas";
             this.tabPage3.Text = "Plancher bas";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
@@ -1123,7 +1118,6 @@ namespace BBClic_RE2020
             this.tabPage4.Size = new System.Drawing.Size(992, 582);
             this.tabPage4.TabIndex = 5;
             this.tabPage4.Text = "Toiture";
-            this.tabPage4.Text = "Toiture";
             this.tabPage4.UseVisualStyleBackColor = true;
             // 
             // tabPage6
@@ -1137,7 +1131,6 @@ namespace BBClic_RE2020
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage6.Size = new System.Drawing.Size(992, 582);
             this.tabPage6.TabIndex = 6;
-            this.tabPage6.Text = "Plancher intermédiaire";
             this.tabPage6.Text = "Plancher intermédiaire";
             this.tabPage6.UseVisualStyleBackColor = true;
             // 
@@ -1165,7 +1158,6 @@ namespace BBClic_RE2020
             this.tabPage2.Size = new System.Drawing.Size(992, 582);
             this.tabPage2.TabIndex = 7;
             this.tabPage2.Text = "Menuiseries";
-            this.tabPage2.Text = "Menuiseries";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
             // tabPage5
@@ -1188,7 +1180,6 @@ namespace BBClic_RE2020
             this.tabPage5.Size = new System.Drawing.Size(992, 582);
             this.tabPage5.TabIndex = 8;
             this.tabPage5.Text = "Paramètres";
-            this.tabPage5.Text = "Paramètres";
             this.tabPage5.UseVisualStyleBackColor = true;
             // 
             // tabPage7
@@ -1203,7 +1194,6 @@ namespace BBClic_RE2020
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage7.Size = new System.Drawing.Size(992, 582);
             this.tabPage7.TabIndex = 9;
-            this.tabPage7.Text = "Calcul";
             this.tabPage7.Text = "Calcul";
             this.tabPage7.UseVisualStyleBackColor = true;
             // 
