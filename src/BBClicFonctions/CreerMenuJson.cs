@@ -23,7 +23,7 @@ namespace BBClicFonctions
             foreach (DataRow row in dataSetJSON.Tables[nomTable].Rows)
             {
                 comboBox.Items.Add(row["texte"]);
-                listeValeur.Add((double)row["value"]);
+                listeValeur.Add(Convert.ToDouble(row["value"]));
             }
         }
 

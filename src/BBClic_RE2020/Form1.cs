@@ -4,7 +4,8 @@
  * each one to its get method. Each get method picks entries by key, sums per-service values where
  * needed, and hands them to graphicBarre, then stores the returned bitmap list in a field. Each
  * radio-button handler shows items 0, 1 and 2 of its own list and copies the button caption into
- * the heading label. The get methods must therefore run before any option is checked.
+ * the heading label; while its get method has charted nothing, the list is empty and the option
+ * shows nothing.
  */
 using BBClicFonctions;
 using System;
@@ -275,7 +276,7 @@ namespace BBClic_RE2020
         /// </summary>
         private void buttonAnalyseBbio_CheckedChanged(object sender, EventArgs e)
         {
-            if (buttonAnalyseBbio.Checked)
+            if (buttonAnalyseBbio.Checked && bitmapsBbio.Count > 0)
             {
                 // The heading reuses the option caption so the title always matches the chart
                 // shown.
@@ -295,7 +296,7 @@ namespace BBClic_RE2020
         /// </summary>
         private void buttonAnalyseCep_CheckedChanged(object sender, EventArgs e)
         {
-            if (buttonAnalyseCep.Checked)
+            if (buttonAnalyseCep.Checked && bitmapsCep.Count > 0)
             {
                 label1.Text = buttonAnalyseCep.Text;
 
@@ -312,7 +313,7 @@ namespace BBClic_RE2020
         /// </summary>
         private void buttonAnalyseCepnr_CheckedChanged(object sender, EventArgs e)
         {
-            if (buttonAnalyseCepnr.Checked)
+            if (buttonAnalyseCepnr.Checked && bitmapsCepNr.Count > 0)
             {
                 
                 label1.Text = buttonAnalyseCepnr.Text;
@@ -331,7 +332,7 @@ namespace BBClic_RE2020
         /// </summary>
         private void buttonAnalyseDH_CheckedChanged(object sender, EventArgs e)
         {
-            if (buttonAnalyseDH.Checked)
+            if (buttonAnalyseDH.Checked && bitmapsDH.Count > 0)
             {
                 label1.Text = buttonAnalyseDH.Text;
 

@@ -380,7 +380,7 @@ namespace BBClic_RE2020
         }
         /// <summary>
         /// KeyPress filter for numeric boxes: control keys such as Backspace pass, digits pass, and
-        /// '.' passes only once.
+        /// '.' passes only once, and never in the angle box, which takes whole degrees.
         /// </summary>
         private void texboxNumeric_checkPress(object sender, KeyPressEventArgs e)
         {
@@ -391,7 +391,7 @@ namespace BBClic_RE2020
                 e.Handled = true;
             }
             // Example: with "12." already in the box, a second '.' is rejected.
-            if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
+            if (e.KeyChar == '.' && ((sender as TextBox).Text.IndexOf('.') > -1 || sender == textBoxSaisieAngle))
             {
                 e.Handled = true;
             }

@@ -114,6 +114,12 @@ namespace BBClic.Tests
                 {
                     analyses.Close();
                 }
+                // sans graphique construit, une option n'affiche rien
+                using (var vide = new Form1())
+                {
+                    vide.Controle<RadioButton>("buttonAnalyseBbio").Checked = true;
+                    Assert.Null(vide.Controle<PictureBox>("pictureBox1").Image);
+                }
             }
         }
 

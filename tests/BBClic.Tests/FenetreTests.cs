@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using BBClic_RE2020.Properties;
@@ -48,6 +49,15 @@ namespace BBClic.Tests
                 Assert.Equal("45", fenetre.Valeur("valeurAngleOrientation"));
                 fenetre.Saisir("textBoxSaisieAngle", "");
                 Assert.Equal("0", fenetre.Valeur("valeurAngleOrientation"));
+
+                // l'angle est en degrés entiers : le point décimal n'y est pas accepté, il l'est dans une valeur R
+                MethodInfo touche = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+                var pointAngle = new KeyPressEventArgs('.');
+                var pointR = new KeyPressEventArgs('.');
+                touche.Invoke(fenetre.Controle<TextBox>("textBoxSaisieAngle"), new object[] { pointAngle });
+                touche.Invoke(fenetre.Controle<TextBox>("valeurRStructure_avance"), new object[] { pointR });
+                Assert.True(pointAngle.Handled);
+                Assert.False(pointR.Handled);
             }
         }
 

@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BBClicFonctions;
 using Xunit;
 
 namespace BBClic.Tests
@@ -113,6 +116,13 @@ namespace BBClic.Tests
                 Assert.Equal("3.55", fenetre.Valeur("valeurRParoi"));
                 Assert.Equal("0.8", fenetre.Valeur("valeurCAS"));
             }
+
+            // une liste aux valeurs entières donne une colonne d'entiers, lue elle aussi en double
+            string menu = Path.Combine(Path.GetTempPath(), "menu_entiers.json");
+            File.WriteAllText(menu, "{\"jlst_structure\":[{\"id\":0,\"texte\":\"a\",\"value\":1},{\"id\":1,\"texte\":\"b\",\"value\":2}]}");
+            var valeurs = new List<double>();
+            new CreerMenuJson(menu).remplirListeDeroulante(new ComboBox(), "jlst_structure", valeurs);
+            Assert.Equal(new[] { 1.0, 2.0 }, valeurs);
         }
 
         [Fact]
