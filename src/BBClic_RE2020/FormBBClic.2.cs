@@ -357,6 +357,7 @@ namespace BBClic_RE2020
 
 				lineXML++;
 			}
+			reader.Close();
 		}
 		private void chargerTableauPsiPbRefend()
 		{
@@ -405,6 +406,7 @@ namespace BBClic_RE2020
 
 				lineXML++;
 			}
+			reader.Close();
 		}
 		private object choixPsilPlancherBasFacade()
 		{

@@ -486,6 +486,7 @@ namespace BBClic_RE2020
 
             // Loads the house plan from the image path given in the house data and stretches it to
             // the picture box.
+            pictureBox_planMI.Image?.Dispose();
             pictureBox_planMI.Image = Image.FromFile(choixMaisonData.image);
             pictureBox_planMI.SizeMode = PictureBoxSizeMode.StretchImage;
 
@@ -688,6 +689,7 @@ namespace BBClic_RE2020
                 exporterConfig fichierConfig = new exporterConfig(this);
                 fichierConfig.enregistrerConfig(filePath);
             }
+            saveFileDialog.Dispose();
         }
 
 

@@ -219,7 +219,8 @@ namespace BBClic_RE2020
             // Create a Bitmap containing the drawing.
             Bitmap padlock = new Bitmap(200, 200);
 
-            Font fontN = new Font(new FontFamily("Calibri"), 14, FontStyle.Regular, GraphicsUnit.Pixel);
+            FontFamily fontFamilyCalibri = new FontFamily("Calibri");
+            Font fontN = new Font(fontFamilyCalibri, 14, FontStyle.Regular, GraphicsUnit.Pixel);
 
             using (Graphics gr = Graphics.FromImage(padlock))
             {
@@ -243,6 +244,8 @@ namespace BBClic_RE2020
                 gr.DrawRectangle(Pens.Black, r);
                 gr.DrawLine(Pens.Black, -75, 0, 75, 0);
             }
+            fontN.Dispose();
+            fontFamilyCalibri.Dispose();
 
             return padlock; ;
         }
