@@ -789,7 +789,7 @@ namespace BBClic_RE2020
             this.label8 = new System.Windows.Forms.Label();
             this.textBoxSaisieAngle = new System.Windows.Forms.TextBox();
             this.pictureBox35 = new System.Windows.Forms.PictureBox();
-            this.pictureBoxTest = new System.Windows.Forms.PictureBox();
+            this.pictureBoxBoussole = new System.Windows.Forms.PictureBox();
             this.modeParoi = new System.Windows.Forms.CheckBox();
             this.pictureBox16 = new System.Windows.Forms.PictureBox();
             this.groupeParoiSimple = new System.Windows.Forms.GroupBox();
@@ -963,7 +963,7 @@ namespace BBClic_RE2020
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox34)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_planMI)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox35)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTest)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBoussole)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
             this.groupeParoiSimple.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
@@ -1055,7 +1055,7 @@ namespace BBClic_RE2020
             this.tabPageC.Controls.Add(this.label8);
             this.tabPageC.Controls.Add(this.textBoxSaisieAngle);
             this.tabPageC.Controls.Add(this.pictureBox35);
-            this.tabPageC.Controls.Add(this.pictureBoxTest);
+            this.tabPageC.Controls.Add(this.pictureBoxBoussole);
             this.tabPageC.Location = new System.Drawing.Point(4, 24);
             this.tabPageC.Name = "tabPageC";
             this.tabPageC.Padding = new System.Windows.Forms.Padding(3);
@@ -1393,16 +1393,16 @@ namespace BBClic_RE2020
             this.pictureBox35.TabStop = false;
             this.pictureBox35.Tag = "help";
             // 
-            // pictureBoxTest
+            // pictureBoxBoussole
             // 
-            this.pictureBoxTest.Location = new System.Drawing.Point(520, 340);
-            this.pictureBoxTest.Name = "pictureBoxTest";
-            this.pictureBoxTest.Size = new System.Drawing.Size(200, 200);
-            this.pictureBoxTest.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
-            this.pictureBoxTest.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBoxTest.TabIndex = 8;
-            this.pictureBoxTest.TabStop = false;
-            this.pictureBoxTest.Click += new System.EventHandler(this.pictureBoxTest_Click);
+            this.pictureBoxBoussole.Location = new System.Drawing.Point(520, 340);
+            this.pictureBoxBoussole.Name = "pictureBoxBoussole";
+            this.pictureBoxBoussole.Size = new System.Drawing.Size(200, 200);
+            this.pictureBoxBoussole.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Normal;
+            this.pictureBoxBoussole.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBoxBoussole.TabIndex = 8;
+            this.pictureBoxBoussole.TabStop = false;
+            this.pictureBoxBoussole.Click += new System.EventHandler(this.pictureBoxBoussole_Click);
             // 
             // modeParoi
             // 
@@ -2032,7 +2032,7 @@ namespace BBClic_RE2020
             this.textbox_UplancherBas_avance.Name = "textbox_UplancherBas_avance";
             this.textbox_UplancherBas_avance.Size = new System.Drawing.Size(120, 23);
             this.textbox_UplancherBas_avance.TabIndex = 1;
-            this.textbox_UplancherBas_avance.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textbox_UplancherBas_avance.TextChanged += new System.EventHandler(this.textbox_UplancherBas_avance_TextChanged);
             this.textbox_UplancherBas_avance.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.texboxNumeric_checkPress);
             // 
             // label40
@@ -2960,7 +2960,7 @@ namespace BBClic_RE2020
             this.groupeParoiSimple.ResumeLayout(false);
             this.groupeParoiSimple.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTest)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBoussole)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox35)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_planMI)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox34)).EndInit();

@@ -55,7 +55,7 @@ namespace BBClic_RE2020
         /// <summary>
         /// Same save dialog as buttonSauverFichier_Click.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void boutonSauver_Click(object sender, EventArgs e)
         {
             sauverFichier();
         }
@@ -324,7 +324,7 @@ namespace BBClic_RE2020
         {
             executerFonctionsCalcul();
         }
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textbox_UplancherBas_avance_TextChanged(object sender, EventArgs e)
         {
             executerFonctionsCalcul();
         }
@@ -342,14 +342,14 @@ namespace BBClic_RE2020
             if (textBoxSaisieAngle.Text == "" || textBoxSaisieAngle.Text == null)
             {
                 fonctionsBBClic.parametreUpdate(tableauValeurs, "valeurAngleOrientation", "0",null, 4);
-                pictureBoxTest.Image = bbclicGraphics.DessinerMaison(0);
+                pictureBoxBoussole.Image = bbclicGraphics.DessinerMaison(0);
             }
             if (textBoxSaisieAngle.Text != null && textBoxSaisieAngle.Text != "")
             {
                 // The typed text is stored as given, while the drawing takes its integer value
                 // through Convert.ToInt32.
                 fonctionsBBClic.parametreUpdate(tableauValeurs, "valeurAngleOrientation", textBoxSaisieAngle.Text,null, 4);
-                pictureBoxTest.Image = bbclicGraphics.DessinerMaison(Convert.ToInt32(textBoxSaisieAngle.Text));
+                pictureBoxBoussole.Image = bbclicGraphics.DessinerMaison(Convert.ToInt32(textBoxSaisieAngle.Text));
             }
 
         }
@@ -596,7 +596,7 @@ namespace BBClic_RE2020
         {
             executerFonctionsCalcul();
         }
-        private void pictureBoxTest_Click(object sender, EventArgs e)
+        private void pictureBoxBoussole_Click(object sender, EventArgs e)
         {
             // calcul du point central
             MouseEventArgs me = e as MouseEventArgs;
@@ -629,7 +629,7 @@ namespace BBClic_RE2020
             fonctionsBBClic.parametreUpdate(tableauValeurs, "valeurAngleOrientation", angle.ToString(),null, 4);
 
 
-            pictureBoxTest.Image = bbclicGraphics.DessinerMaison(Convert.ToInt32(angle));
+            pictureBoxBoussole.Image = bbclicGraphics.DessinerMaison(Convert.ToInt32(angle));
         }
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {

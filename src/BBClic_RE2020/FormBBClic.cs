@@ -240,7 +240,7 @@ namespace BBClic_RE2020
         private ComboBox listeMenuiseriesPerformance;
         private Label label52;
         private PictureBox pictureBox_planMI;
-        private PictureBox pictureBoxTest;
+        private PictureBox pictureBoxBoussole;
         private TextBox textBoxSaisieAngle;
         private Label label16;
         private ComboBox listeboxSysteme;
@@ -417,7 +417,7 @@ namespace BBClic_RE2020
             adapterDropDownWith(Controls);
 
             //image bandeau pour saisie des éléments du plan
-            pictureBoxTest.Image = bbclicGraphics.DessinerMaison(0);
+            pictureBoxBoussole.Image = bbclicGraphics.DessinerMaison(0);
 
             listeUCoffretVR.Enabled = false;
 

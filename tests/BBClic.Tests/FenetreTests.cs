@@ -38,7 +38,7 @@ namespace BBClic.Tests
             using (var boites = new BoitesMessage())
             {
                 var fenetre = Programme.Ouvrir(boites);
-                var boussole = fenetre.Controle<PictureBox>("pictureBoxTest");
+                var boussole = fenetre.Controle<PictureBox>("pictureBoxBoussole");
                 var dessinAvant = boussole.Image;
                 boussole.Cliquer(new MouseEventArgs(MouseButtons.Left, 1, 200, 100, 0));
                 Assert.Equal("270", fenetre.Valeur("valeurAngleOrientation"));
