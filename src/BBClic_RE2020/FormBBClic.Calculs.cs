@@ -322,15 +322,15 @@ namespace BBClic_RE2020
 
 			// Load file
 			// load column
-			int indexBloc = 0;
 			int indexTypePlancher = 0;
+			int indexBloc = 0;
 			int indexCas = 0;
-			int lineXML = 0;
+			int numeroLigne = 0;
 			while (!reader.EndOfStream)
 			{
-				double test = lineXML / (colonne + 1);
-				indexBloc = (int)Math.Truncate((double)(lineXML / ((colonne + 1) * ligne)));
-				indexTypePlancher = (int)Math.Truncate(test) - (indexBloc * ligne);
+				double numeroTableau = numeroLigne / (colonne + 1);
+				indexTypePlancher = (int)Math.Truncate((double)(numeroLigne / ((colonne + 1) * ligne)));
+				indexBloc = (int)Math.Truncate(numeroTableau) - (indexTypePlancher * ligne);
 				var line = reader.ReadLine();
 				var values = line.Split(',');
 
@@ -339,7 +339,7 @@ namespace BBClic_RE2020
 					int refentIsoleLigne = 0;
 					foreach (string valeur in values)
 					{
-						tableauPsiPbFacade.SetValue(valeur, indexBloc, indexTypePlancher, indexCas, refentIsoleLigne);
+						tableauPsiPbFacade.SetValue(valeur, indexTypePlancher, indexBloc, indexCas, refentIsoleLigne);
 						refentIsoleLigne++;
 					}
 					indexCas = 0;
@@ -349,13 +349,13 @@ namespace BBClic_RE2020
 					int refentIsoleLigne = 0;
 					foreach (string valeur in values)
 					{
-						tableauPsiPbFacade.SetValue(valeur, indexBloc, indexTypePlancher, indexCas, refentIsoleLigne);
+						tableauPsiPbFacade.SetValue(valeur, indexTypePlancher, indexBloc, indexCas, refentIsoleLigne);
 						refentIsoleLigne++;
 					}
 					indexCas++;
 				}
 
-				lineXML++;
+				numeroLigne++;
 			}
 			reader.Close();
 		}
@@ -371,15 +371,15 @@ namespace BBClic_RE2020
 
 			// Load file
 			// load column
-			int indexLigne = 0;
 			int indexTypePlancher = 0;
+			int indexLigne = 0;
 			int indexCas = 0;
-			int lineXML = 0;
+			int numeroLigne = 0;
 			while (!reader.EndOfStream)
 			{
-				double test = lineXML / (colonne + 1);
-				indexLigne = (int)Math.Truncate((double)(lineXML / ((colonne + 1) * ligne)));
-				indexTypePlancher = (int)Math.Truncate(test) - (indexLigne * ligne);
+				double numeroTableau = numeroLigne / (colonne + 1);
+				indexTypePlancher = (int)Math.Truncate((double)(numeroLigne / ((colonne + 1) * ligne)));
+				indexLigne = (int)Math.Truncate(numeroTableau) - (indexTypePlancher * ligne);
 				var line = reader.ReadLine();
 				var values = line.Split(',');
 
@@ -388,7 +388,7 @@ namespace BBClic_RE2020
 					int refentIsoleLigne = 0;
 					foreach (string valeur in values)
 					{
-						tableauPsiPbRefend.SetValue(valeur, indexLigne, indexTypePlancher, indexCas, refentIsoleLigne);
+						tableauPsiPbRefend.SetValue(valeur, indexTypePlancher, indexLigne, indexCas, refentIsoleLigne);
 						refentIsoleLigne++;
 					}
 					indexCas = 0;
@@ -398,13 +398,13 @@ namespace BBClic_RE2020
 					int refentIsoleLigne = 0;
 					foreach (string valeur in values)
 					{
-						tableauPsiPbRefend.SetValue(valeur, indexLigne, indexTypePlancher, indexCas, refentIsoleLigne);
+						tableauPsiPbRefend.SetValue(valeur, indexTypePlancher, indexLigne, indexCas, refentIsoleLigne);
 						refentIsoleLigne++;
 					}
 					indexCas++;
 				}
 
-				lineXML++;
+				numeroLigne++;
 			}
 			reader.Close();
 		}

@@ -217,12 +217,12 @@ namespace BBClic_RE2020
         public Bitmap DessinerMaison(int angle)
         {
             // Create a Bitmap containing the drawing.
-            Bitmap padlock = new Bitmap(200, 200);
+            Bitmap bitmapMaison = new Bitmap(200, 200);
 
             FontFamily fontFamilyCalibri = new FontFamily("Calibri");
             Font fontN = new Font(fontFamilyCalibri, 14, FontStyle.Regular, GraphicsUnit.Pixel);
 
-            using (Graphics gr = Graphics.FromImage(padlock))
+            using (Graphics gr = Graphics.FromImage(bitmapMaison))
             {
                 gr.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
@@ -247,7 +247,7 @@ namespace BBClic_RE2020
             fontN.Dispose();
             fontFamilyCalibri.Dispose();
 
-            return padlock; ;
+            return bitmapMaison;
         }
 
         /// <summary>
