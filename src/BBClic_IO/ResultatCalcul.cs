@@ -11,8 +11,8 @@ namespace BBClic_IO
         //chargement du document XML
         XmlDocument xmlSourcePath = new XmlDocument();
 
-        private XmlDocument xmlSourcePath2 = new XmlDocument();
-        private XmlDocument XmlOutputData2 = new XmlDocument();
+        private XmlDocument xmlSourcePathCarbone = new XmlDocument();
+        private XmlDocument XmlOutputData = new XmlDocument();
 
         private string xmlGroupeName = "";
         private string xmlLocalisation = "";
@@ -26,7 +26,7 @@ namespace BBClic_IO
         //charger les donnees de calcul en memoire
         public void chargerXML()
         {
-            XmlOutputData2.Load(@".\output\Sortie.xml");
+            XmlOutputData.Load(@".\output\Sortie.xml");
         }
 
 
@@ -53,7 +53,7 @@ namespace BBClic_IO
                     xmlGroupeName = _element.InnerText;
                     xmlvaleur = "1";
                     
-                    XmlNode _nodeGET = XmlOutputData2.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
+                    XmlNode _nodeGET = XmlOutputData.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
                     __dataExtrait.Add(new dataBBClic(xmlGroupeName, Convert.ToDouble(_nodeGET.InnerText, CultureInfo.InvariantCulture),xmlvaleur));
                 }
             }
@@ -82,7 +82,7 @@ namespace BBClic_IO
                             xmlvaleur = "1";
                         }
 
-                        XmlNode _nodeGET = XmlOutputData2.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
+                        XmlNode _nodeGET = XmlOutputData.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
                         __dataExtrait.Add(new dataBBClic(xmlGroupeName, valeurDeListe,Convert.ToDouble(_nodeGET.InnerText, CultureInfo.InvariantCulture), xmlvaleur));
                     }
                 }
@@ -96,13 +96,13 @@ namespace BBClic_IO
             List<dataBBClic> __dataExtrait = new List<dataBBClic>();
 
             //on extrait les donnees du fichier ".\\data\\bbclic_sortie_carbone.xml"
-            xmlSourcePath2.Load(".\\data\\bbclic_sortie_carbone.xml");
+            xmlSourcePathCarbone.Load(".\\data\\bbclic_sortie_carbone.xml");
 
-            XmlNodeList products = xmlSourcePath2.GetElementsByTagName("groupe");
-            for (int i = 0; i < products.Count; i++)
+            XmlNodeList groupes = xmlSourcePathCarbone.GetElementsByTagName("groupe");
+            for (int i = 0; i < groupes.Count; i++)
             {
                 //Recuperation des donnees pour les Caracteristiques et les Refs.
-                foreach (XmlNode _element in products[i].ChildNodes)
+                foreach (XmlNode _element in groupes[i].ChildNodes)
                     {
                         if (_element.Name == "name")
                         {
@@ -120,7 +120,7 @@ namespace BBClic_IO
                         }
                     }
 
-                    XmlNode _nodeGET = XmlOutputData2.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
+                    XmlNode _nodeGET = XmlOutputData.SelectSingleNode(xmlLocalisation + "/" + xmlGroupeName);
                     __dataExtrait.Add(new dataBBClic(xmlGroupeName,_nodeGET.InnerText ,xmlvaleur));
                 }
 

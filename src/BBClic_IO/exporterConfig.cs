@@ -122,8 +122,8 @@ namespace BBClic_IO
                             {
                                 if (dataParametre.Exists(x => x.nomParametre == souselement.Name))
                                 {
-                                    var index2 = dataParametre.FindIndex(x => x.nomParametre == souselement.Name);
-                                    souselement.InnerText = dataParametre[index2].valeurParametre;
+                                    var index = dataParametre.FindIndex(x => x.nomParametre == souselement.Name);
+                                    souselement.InnerText = dataParametre[index].valeurParametre;
                                 }
                             }
                         }
