@@ -120,28 +120,28 @@ namespace BBClic_RE2020
                         // needs a dot as decimal separator. Example: entries 10 × "2.3" and 5 ×
                         // "1" give 23 and then 28. The object is rebuilt on every match, so the
                         // last one holds the full sum, and cep_ch ends as 28.
-                        cep_Chauffage += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture) ;
+                        cep_Chauffage += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_ch = new dataBBClic("Cep_Chauffage", Math.Round(cep_Chauffage,2), "Chauffage");
                     }
                     if (calculs.valeur == "froid")
                     {
-                        cep_Froid += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_Froid += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_fr = new dataBBClic("Cep_Froid", Math.Round(cep_Froid,2), "Froid");
                     }
                     if (calculs.valeur == "ecs")
                     {
-                        cep_ECS += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_ECS += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_ecs = new dataBBClic("Cep_ECS", Math.Round(cep_ECS,2), "ECS");
                     }
                     if (calculs.valeur == "eclairage")
                     {
-                        cep_Ecl += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_Ecl += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_ecl = new dataBBClic("Cep_Ecl",Math.Round(cep_Ecl,2), "Eclairage");
                     }
                     // Ventilation and distribution auxiliaries share one total and one bar.
                     if (calculs.valeur == "auxvent" ||( calculs.valeur == "auxdist"))
                     {
-                        cep_Aux += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_Aux += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_aux = new dataBBClic("Cep_Aux", Math.Round(cep_Aux,2), "Auxiliaires");
                     }
                 }
@@ -182,27 +182,27 @@ namespace BBClic_RE2020
                     }
                     if (calculs.valeur == "chauffage")
                     {
-                        cep_nr_Chauffage += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture) ;
+                        cep_nr_Chauffage += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_nr_ch = new dataBBClic("Cep_nr_Chauffage", Math.Round(cep_nr_Chauffage, 2), "Chauffage");
                     }
                     if (calculs.valeur == "froid")
                     {
-                        cep_nr_Froid += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_nr_Froid += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_nr_fr = new dataBBClic("Cep_nr_Froid", Math.Round(cep_nr_Froid, 2), "Froid");
                     }
                     if (calculs.valeur == "ecs")
                     {
-                        cep_nr_ECS += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_nr_ECS += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_nr_ecs = new dataBBClic("Cep_nr_ECS", Math.Round(cep_nr_ECS, 2), "ECS");
                     }
                     if (calculs.valeur == "eclairage")
                     {
-                        cep_nr_Ecl += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_nr_Ecl += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_nr_ecl = new dataBBClic("Cep_nr_Ecl", Math.Round(cep_nr_Ecl, 2), "Eclairage");
                     }
                     if (calculs.valeur == "auxvent" || (calculs.valeur == "auxdist"))
                     {
-                        cep_nr_Aux += (double)calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture); ;
+                        cep_nr_Aux += calculs.valeur_numeric * Convert.ToDouble(calculs.coefficient, System.Globalization.CultureInfo.InvariantCulture);
                         cep_nr_aux = new dataBBClic("Cep_nr_Aux",Math.Round(cep_nr_Aux, 2), "Auxiliaires");
                     }
                 }

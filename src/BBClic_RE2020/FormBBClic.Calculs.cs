@@ -292,7 +292,7 @@ namespace BBClic_RE2020
 				{
 					goto MiseEnPause;
 				}
-				valeurUplancherBas = Math.Round((double)1 / ((double)1 / valeurPBUStructure + valeurPBRComplement), digitArrondi);
+				valeurUplancherBas = Math.Round(1 / (1 / valeurPBUStructure + valeurPBRComplement), digitArrondi);
 
 			}
 
@@ -497,7 +497,7 @@ namespace BBClic_RE2020
 
 			if (valeurRIsolantToiture != 0 && valeurPsilToiture != 0)
 			{
-				valeurUToiture = Math.Round(((double)1) / (valeurRIsolantToiture + 0.06 + 0.04 + 0.10), digitArrondi);
+				valeurUToiture = Math.Round(1 / (valeurRIsolantToiture + 0.06 + 0.04 + 0.10), digitArrondi);
 				updatePsilProjet(1, valeurPsilToiture);
 				updateListeUParois(4, valeurUToiture);
 				fonctionsBBClic.parametreUpdate(tableauValeurs, "valeurUToiture", valeurUToiture.ToString(CultureInfo.InvariantCulture), null, 2);

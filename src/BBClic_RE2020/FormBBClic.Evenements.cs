@@ -404,8 +404,7 @@ namespace BBClic_RE2020
         private void flyoverButtonHelp(object sender, EventArgs e)
         {
             PictureBox objet = sender as PictureBox;
-            object myObject = Resources.ResourceManager.GetObject("help_button_on");
-            objet.Image = (Image)myObject;
+            objet.Image = Resources.help_button_on;
         }
         /// <summary>
         /// Restores the normal help icon when the pointer leaves.
@@ -413,14 +412,12 @@ namespace BBClic_RE2020
         private void flyLeaveButtonHelp(object sender, EventArgs e)
         {
             PictureBox objet = sender as PictureBox;
-            object myObject = Resources.ResourceManager.GetObject("help_button");
-            objet.Image = (Image)myObject;
+            objet.Image = Resources.help_button;
         }
         private void clickButtonHelp(object sender, EventArgs e)
         {
             PictureBox objet = sender as PictureBox;
-            object myObject = Resources.ResourceManager.GetObject("help_button_on");
-            objet.Image = (Image)myObject;
+            objet.Image = Resources.help_button_on;
             // The help topic is chosen by the control's Name, so renaming a help picture changes
             // which topic opens.
             AideBBClic aide = new AideBBClic(objet.Name);

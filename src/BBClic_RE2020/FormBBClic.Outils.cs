@@ -169,7 +169,7 @@ namespace BBClic_RE2020
         {
             double IceMoyen = 0.79082684;
 
-            double sommeIce = 0.0f;
+            double sommeIce = 0.0;
             foreach (dataBBClic xml in sortie_Env)
             {
                 if (xml.texte.Contains("_imp_"))
@@ -188,7 +188,7 @@ namespace BBClic_RE2020
         /// </summary>
         public double calcul_Icemax(double valeurIceMoyen)
         {
-            double sommeO_Mc = 0.0f;
+            double sommeO_Mc = 0.0;
             foreach (dataBBClic xml in sortie_Env)
             {
                 if (xml.texte.Contains("O_Mc"))
@@ -198,7 +198,7 @@ namespace BBClic_RE2020
             }
             double resIceMax = (sommeO_Mc + 1) * valeurIceMoyen;
 
-            return Math.Round((resIceMax), 3);
+            return Math.Round(resIceMax, 3);
         }
     }
 
@@ -294,7 +294,7 @@ namespace BBClic_RE2020
 
             //verif max longueur graphique
             if ((int)max > espace)
-                zoomNb = (int)Math.Ceiling((double)((double)max / (double)espace));
+                zoomNb = (int)Math.Ceiling(max / espace);
 
             // 100
             int limitMax = espace * zoomNb;
@@ -406,8 +406,7 @@ namespace BBClic_RE2020
                 // pixels from the right edge, is as wide as the text plus two spaces, and
                 // right-aligns the number.
                 int maxValeurCalc = (limitMax - (int)valeurMax.valeur_numeric) * zoom;
-                SizeF sizef = new SizeF();
-                sizef = gr.MeasureString(valeurMax.valeur_numeric.ToString() + "  ", fontUnit);
+                SizeF sizef = gr.MeasureString(valeurMax.valeur_numeric.ToString() + "  ", fontUnit);
                 int width = (int)Math.Ceiling(sizef.Width);
                 Rectangle r = new Rectangle(size - (15 * zoomNb * zoom), maxValeurCalc - Convert.ToInt32(fontNb.Size), width, Convert.ToInt32(fontUnit.Size));
                 gr.DrawLine(penRed, 0, maxValeurCalc, size, maxValeurCalc);
