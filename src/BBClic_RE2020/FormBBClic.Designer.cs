@@ -2183,7 +2183,7 @@ namespace BBClic_RE2020
             this.listePhRIsolant.Name = "listePhRIsolant";
             this.listePhRIsolant.Size = new System.Drawing.Size(300, 23);
             this.listePhRIsolant.TabIndex = 4;
-            this.listePhRIsolant.SelectedIndexChanged += new System.EventHandler(this.listePhEpaisseurIsolant_SelectedIndexChanged);
+            this.listePhRIsolant.SelectedIndexChanged += new System.EventHandler(this.listePhRIsolant_SelectedIndexChanged);
             // 
             // pictureBox2
             // 
@@ -2227,7 +2227,7 @@ namespace BBClic_RE2020
             this.textbox_RToiture_avance.Name = "textbox_RToiture_avance";
             this.textbox_RToiture_avance.Size = new System.Drawing.Size(120, 23);
             this.textbox_RToiture_avance.TabIndex = 1;
-            this.textbox_RToiture_avance.TextChanged += new System.EventHandler(this.textbox_Rtoiture_avance_TextChanged);
+            this.textbox_RToiture_avance.TextChanged += new System.EventHandler(this.textbox_RToiture_avance_TextChanged);
             this.textbox_RToiture_avance.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.texboxNumeric_checkPress);
             // 
             // label48
@@ -2677,7 +2677,7 @@ namespace BBClic_RE2020
             this.settings_mode_saisie.TabIndex = 6;
             this.settings_mode_saisie.Text = "Saisie avancée par défaut";
             this.settings_mode_saisie.UseVisualStyleBackColor = true;
-            this.settings_mode_saisie.CheckedChanged += new System.EventHandler(this.settings_Mode_Saisie_CheckedChanged);
+            this.settings_mode_saisie.CheckedChanged += new System.EventHandler(this.settings_mode_saisie_CheckedChanged);
             // 
             // pictureBox44
             // 

@@ -137,29 +137,27 @@ namespace BBClic_RE2020
             {
                 // Remembers the thickness choice; clearing the items resets SelectedIndex to -1,
                 // and the thickness handler ignores that value.
-                int ii = listeEpaisseurIsolant.SelectedIndex;
+                int indexEpaisseur = listeEpaisseurIsolant.SelectedIndex;
                 listeEpaisseurIsolant.Items.Clear();
                 listeEpaisseurIsolant.SelectedIndex = -1;
-                int aa = 0;
                 // Lambda of the chosen insulant, read from listeLambdaIsolant at the same index.
-                double value = listeLambdaIsolant[listeTypeIsolant.SelectedIndex];
-                foreach (DataRow dd in dataEpaisseurParoiIsolant.Rows)
+                double lambdaIsolant = listeLambdaIsolant[listeTypeIsolant.SelectedIndex];
+                foreach (DataRow ligneEpaisseur in dataEpaisseurParoiIsolant.Rows)
                 {
-                    double epaisseurValeur = Convert.ToDouble(dd["value"], CultureInfo.InvariantCulture);
+                    double epaisseurValeur = Convert.ToDouble(ligneEpaisseur["value"], CultureInfo.InvariantCulture);
                     // Example: a row value of 0.12 gives Math.Round(12.0, 2) and the label "12
                     // cm"; the numbers in labels use the current culture, unlike the stored
                     // values.
                     string epaisseurNom = Math.Round(epaisseurValeur * 100.0, 2) + " cm";
-                    double Risolant = calculRparoiIsolant(value, epaisseurValeur);
+                    double Risolant = calculRparoiIsolant(lambdaIsolant, epaisseurValeur);
                     // R comes from calculRparoiIsolant with the lambda and the thickness in
                     // metres, and is shown rounded to 3 decimals after the thickness.
                     epaisseurNom = epaisseurNom + " - " + Math.Round(Risolant, 3) + " (m².K)/W";
                     listeEpaisseurIsolant.Items.Add(epaisseurNom);
-                    aa++;
                 }
                 // Rows always come from the same dataEpaisseurParoiIsolant table, so the old index
                 // selects the same thickness again; if it was -1 nothing is selected.
-                listeEpaisseurIsolant.SelectedIndex = ii;
+                listeEpaisseurIsolant.SelectedIndex = indexEpaisseur;
                 // Runs even when no thickness ends up selected.
                 calculRisolantParoi();
             }
@@ -229,30 +227,28 @@ namespace BBClic_RE2020
             // in step, so index i of the list box always matches entry i of that value list.
             if (listePhTypeIsolant.SelectedIndex >= 0)
             {
-                int ii = listePhRIsolant.SelectedIndex;
+                int indexRIsolant = listePhRIsolant.SelectedIndex;
                 listePhRIsolant.Items.Clear();
                 listeValeurPhRisolant.Clear();
                 listePhRIsolant.SelectedIndex = -1;
-                int aa = 0;
                 // Lambda for the roof insulant comes from listeValeurPhLambdaIsolant at the chosen
                 // index.
-                double value = listeValeurPhLambdaIsolant[listePhTypeIsolant.SelectedIndex];
-                foreach (DataRow dd in dataEpaisseurPhIsolant.Rows)
+                double lambdaIsolant = listeValeurPhLambdaIsolant[listePhTypeIsolant.SelectedIndex];
+                foreach (DataRow ligneEpaisseur in dataEpaisseurPhIsolant.Rows)
                 {
-                    double epaisseurValeur = Convert.ToDouble(dd["value"], CultureInfo.InvariantCulture);
+                    double epaisseurValeur = Convert.ToDouble(ligneEpaisseur["value"], CultureInfo.InvariantCulture);
                     // Unlike the wall list, the thickness is not rounded before display.
                     string epaisseurNom = (epaisseurValeur * 100.0) + " cm";
-                    double rIsolant = calculRparoiIsolant(value, epaisseurValeur);
+                    double rIsolant = calculRparoiIsolant(lambdaIsolant, epaisseurValeur);
                     // The label puts the R value (3 decimals) first and the thickness second, e.g.
                     // "<R> (m².K)/W - 20 cm".
                     epaisseurNom = Math.Round(rIsolant, 3) + " (m².K)/W - " + epaisseurNom;
                     listePhRIsolant.Items.Add(epaisseurNom);
                     listeValeurPhRisolant.Add(rIsolant);
-                    aa++;
                 }
                 // Restores the earlier R choice by index; as for the walls, the row set is the
                 // same each time.
-                listePhRIsolant.SelectedIndex = ii;
+                listePhRIsolant.SelectedIndex = indexRIsolant;
                 executerFonctionsCalcul();
             }
         }
@@ -261,7 +257,7 @@ namespace BBClic_RE2020
             // Runs a full recalculation on every keystroke, including when the box is emptied.
             executerFonctionsCalcul();
         }
-        private void listePhEpaisseurIsolant_SelectedIndexChanged(object sender, EventArgs e)
+        private void listePhRIsolant_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The guard reads the selection of listePhRIsolant.
             if (listePhRIsolant.SelectedIndex >= 0)
@@ -328,7 +324,7 @@ namespace BBClic_RE2020
         {
             executerFonctionsCalcul();
         }
-        private void textbox_Rtoiture_avance_TextChanged(object sender, EventArgs e)
+        private void textbox_RToiture_avance_TextChanged(object sender, EventArgs e)
         {
             // An empty box starts no recalculation, so the previous result stays.
             if (textbox_RToiture_avance.Text != "")
@@ -512,7 +508,7 @@ namespace BBClic_RE2020
             { executerFonctionsCalcul(); }
 
         }
-        private void settings_Mode_Saisie_CheckedChanged(object sender, EventArgs e)
+        private void settings_mode_saisie_CheckedChanged(object sender, EventArgs e)
         {
             // The input mode is saved to the settings file as "1" or "0".
             if (settings_mode_saisie.Checked)
@@ -834,7 +830,7 @@ namespace BBClic_RE2020
             var rt = new RE2020.RT_Facade("Extensions");
             string versionBbclic = Application.ProductVersion;
             string versionMoteurCstb = rt.VersionRE2020;
-            string dotPath = Environment.Version.ToString();
+            string versionDotNet = Environment.Version.ToString();
 
             // Joins product, engine, thermal-bridge and runtime versions into one label, separated
             // by blank lines.
@@ -842,7 +838,7 @@ namespace BBClic_RE2020
                  "Version moteur CSTB : " + versionMoteurCstb + "\n\n" +
                  "Version Psil plancher / refend : 0.1\n\n" +
                  "Version Psil plancher / façade : 0.4\n\n" +
-                 "Version .NET Core : " + dotPath;
+                 "Version .NET Core : " + versionDotNet;
             labelVersion.Text = texteVersion;
         }
 

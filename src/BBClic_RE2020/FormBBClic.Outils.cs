@@ -445,17 +445,17 @@ namespace BBClic_RE2020
                 // The list runs from barre5 down so the legend follows the stack from top to
                 // bottom. Null entries are skipped but still advance j, so colour 4 − j stays each
                 // bar's own colour: barre5 gets color4 and barre1 gets color0.
-                List<dataBBClic> listeColono = new List<dataBBClic>();
-                listeColono.Add(barre5);
-                listeColono.Add(barre4);
-                listeColono.Add(barre3);
-                listeColono.Add(barre2);
-                listeColono.Add(barre1);
+                List<dataBBClic> listeBarres = new List<dataBBClic>();
+                listeBarres.Add(barre5);
+                listeBarres.Add(barre4);
+                listeBarres.Add(barre3);
+                listeBarres.Add(barre2);
+                listeBarres.Add(barre1);
 
                 gr.TranslateTransform(10, 10);
 
                 int j = 0;
-                foreach (dataBBClic valeur in listeColono)
+                foreach (dataBBClic valeur in listeBarres)
                 {
                     if (valeur != null)
                     {
